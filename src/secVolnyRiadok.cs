@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+using renbeZo.Common.Validation;
+using renbeZo.Common.Validation.ValidationTypeClasses;
+using renbeZo.Common.Validation.Utils;
+
+namespace renbeZo.ValidationTypes.FormVersion.v145
+{
+    public partial class secVolnyRiadok : ValidationSectionBase
+    {
+      
+    }
+}
