@@ -10,7 +10,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v145
     public partial class secKrsneMenoFO : ValidationSectionBase
     {
         /// <summary>
-        /// Birth-name section for the private person.
+        /// Given-name section for the private person.
         /// </summary>
         public string ziadatelFOMeno
 	    {
